@@ -1,0 +1,7 @@
+namespace GenericSetup.EventHandlers
+{
+    public interface IBaseEventHandler
+    {
+        void Handle(string value);
+    }
+}
